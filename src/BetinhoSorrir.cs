@@ -1,0 +1,20 @@
+using UnityEngine;
+
+/// <summary>
+/// The face mixing transform confines the smile to the face bones, so it blends over the waving
+/// body.
+/// </summary>
+public class BetinhoSorrir : MonoBehaviour {
+
+    public Transform faceBetinho;
+
+    void Start()
+    {
+        animation.wrapMode = WrapMode.Loop;
+        animation["betinho_sorrir"].layer = 0;
+        animation["betinho_sorrir"].AddMixingTransform(faceBetinho);
+        animation.Play("manu_acenando");
+        animation.Blend("betinho_sorrir");
+    }
+
+}
