@@ -35,11 +35,9 @@ public class FpsCounter : MonoBehaviour
 	{
 		++frame;
 		
-		// fps is the raw frame count of a window just over one second, not divided by its length:
-		// 61 frames in 1.01 s show as 61.00.
 		if (Time.realtimeSinceStartup - frameStartTime > 1) // Only do calculations every second.
 		{
-			fps = frame;
+			fps = (float)(frame / (Time.realtimeSinceStartup - frameStartTime));
 		    frame = 0;
 		    frameStartTime = Time.realtimeSinceStartup;
 			

@@ -1,0 +1,4 @@
+// Stands in for the colour-correction asset's CC_PhotoFilter image effect (a camera filter FPSCheck switches by name).
+using UnityEngine;
+
+public class CC_PhotoFilter : MonoBehaviour { }
