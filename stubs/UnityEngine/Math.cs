@@ -1,4 +1,4 @@
-// Stand-in for the engine's math types (Vector2, Vector3, Quaternion, Color, Rect, Ray, Mathf, Random).
+// Stand-in for the engine's math types (Vector2, Vector3, Quaternion, Color, Rect, Ray, Random).
 using System;
 
 namespace UnityEngine
@@ -10,14 +10,12 @@ namespace UnityEngine
 		public static Vector2 zero { get { return new Vector2(0, 0); } }
 		public static Vector2 operator +(Vector2 a, Vector2 b) { return new Vector2(a.x + b.x, a.y + b.y); }
 		public static Vector2 operator *(Vector2 a, float d) { return new Vector2(a.x * d, a.y * d); }
-		public override string ToString() { return "(" + x.ToString("F1") + ", " + y.ToString("F1") + ")"; }
 	}
 
 	public struct Vector3
 	{
 		public float x, y, z;
 		public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
-		public Vector3(float x, float y) : this(x, y, 0) { }
 		public static Vector3 zero { get { return new Vector3(0, 0, 0); } }
 		public float sqrMagnitude { get { return x * x + y * y + z * z; } }
 		public float magnitude { get { return (float)Math.Sqrt(sqrMagnitude); } }
@@ -33,7 +31,7 @@ namespace UnityEngine
 
 		public static Vector3 Lerp(Vector3 a, Vector3 b, float t)
 		{
-			t = Mathf.Clamp01(t);
+			t = t < 0 ? 0 : t > 1 ? 1 : t;
 			return a + (b - a) * t;
 		}
 
@@ -44,8 +42,6 @@ namespace UnityEngine
 			if (m <= maxDistanceDelta || m == 0) return target;
 			return current + d / m * maxDistanceDelta;
 		}
-
-		public override string ToString() { return "(" + x.ToString("F1") + ", " + y.ToString("F1") + ", " + z.ToString("F1") + ")"; }
 	}
 
 	public struct Quaternion
@@ -77,17 +73,9 @@ namespace UnityEngine
 		public Vector3 GetPoint(float distance) { return origin + direction * distance; }
 	}
 
-	public static class Mathf
-	{
-		public static float Clamp01(float v) { return v < 0 ? 0 : v > 1 ? 1 : v; }
-		public static float Round(float f) { return (float)Math.Round(f); }
-		public static int RoundToInt(float f) { return (int)Math.Round(f); }
-	}
-
 	public static class Random
 	{
 		static System.Random source = new System.Random();
-		public static int Range(int min, int max) { return max <= min ? min : source.Next(min, max); }
-		public static float Range(float min, float max) { return min + (float)source.NextDouble() * (max - min); }
+		public static int Range(int min, int max) { return source.Next(min, max); }
 	}
 }

@@ -18,7 +18,7 @@ namespace UnityEngine
 		static GameObject hovered, pressed;
 
 		/// <summary>The object under the pointer, named by the caller (there is no ray casting).</summary>
-		public static GameObject pointerOver;
+		static GameObject pointerOver;
 		/// <summary>What the last OnGUI pass drew.</summary>
 		public static List<GUI.Drawn> drawn = new List<GUI.Drawn>();
 		public static bool quitAsked;
