@@ -38,7 +38,7 @@ namespace UnityEngine
 			}
 			Component comp = (Component)o;
 			Behaviour b = comp as Behaviour;
-			if (b != null && b.enabled && comp.gameObject.activeSelf) Messages.Call(b, "OnDisable");
+			if (b != null && b.live) Messages.Call(b, "OnDisable");
 			if (b != null && b.awoken) Messages.Call(b, "OnDestroy");
 			comp.gameObject.components.Remove(comp);
 			comp.destroyed = true;
@@ -70,10 +70,8 @@ namespace UnityEngine
 				foreach (Component c in components.ToArray()) {
 					Behaviour b = c as Behaviour;
 					if (b == null) continue;
-					if (value) {
-						b.Wake();
-						if (b.enabled) Messages.Call(b, "OnEnable");
-					} else if (b.enabled) Messages.Call(b, "OnDisable");
+					if (value) b.Activate();
+					else if (b.enabled) Messages.Call(b, "OnDisable");
 				}
 			}
 		}
@@ -84,10 +82,7 @@ namespace UnityEngine
 			c.gameObject = this;
 			components.Add(c);
 			Behaviour b = c as Behaviour;
-			if (b != null && isActive) {
-				b.Wake();
-				if (b.enabled) Messages.Call(b, "OnEnable");
-			}
+			if (b != null && isActive) b.Activate();
 			return c;
 		}
 
@@ -162,18 +157,21 @@ namespace UnityEngine
 				if (isEnabled == value) return;
 				isEnabled = value;
 				if (!gameObject.activeSelf) return;
-				Wake();
-				Messages.Call(this, value ? "OnEnable" : "OnDisable");
+				if (value) Activate();
+				else Messages.Call(this, "OnDisable");
 			}
 		}
 
 		internal bool live { get { return !destroyed && isEnabled && gameObject.activeSelf; } }
 
-		internal void Wake()
+		/// <summary>Awake the first time, then OnEnable if enabled.</summary>
+		internal void Activate()
 		{
-			if (awoken) return;
-			awoken = true;
-			Messages.Call(this, "Awake");
+			if (!awoken) {
+				awoken = true;
+				Messages.Call(this, "Awake");
+			}
+			if (isEnabled) Messages.Call(this, "OnEnable");
 		}
 	}
 

@@ -58,7 +58,6 @@ namespace UnityEngine
 
 		static void Frame()
 		{
-			Time.deltaTime = step;
 			Time.time += step;
 			Time.realtimeSinceStartup += step;
 			Input.NextFrame();
