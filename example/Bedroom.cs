@@ -98,15 +98,4 @@ public class Bedroom {
 		PlayerLoop.ReleaseMouse();
 		PlayerLoop.Run(1);
 	}
-	
-	/// <summary>
-	/// Clicks a GUI texture button.
-	/// </summary>
-	public static void Click(GUITexture button) {
-		PlayerLoop.MoveMouse(button.pixelInset.x + 1, button.pixelInset.y + 1, null);
-		PlayerLoop.PressMouse();
-		PlayerLoop.Run(1);
-		PlayerLoop.ReleaseMouse();
-		PlayerLoop.Run(1);
-	}
 }

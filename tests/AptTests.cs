@@ -93,12 +93,7 @@ public class AptTests : SceneTest
 		Storage.Singleton.storeVariable("int", 2);
 		Bedroom scene = new Bedroom();
 		PlayerLoop.Run(1);
-		Bedroom.Click(button == "IL" ? scene.quarto.IL : scene.quarto.MN);
-		PlayerLoop.RunSeconds(1.4f);
-		Assert.Equal("", Application.loadedLevelName);
-		PlayerLoop.RunSeconds(0.2f);
-		Assert.Equal(level, Application.loadedLevelName);
-		Assert.Equal(stored, Storage.Singleton.retrieveInt("int"));
+		ClickLoads(button == "IL" ? scene.quarto.IL : scene.quarto.MN, level, stored);
 	}
 
 	[Fact]

@@ -98,9 +98,9 @@ public class BeachTests : SceneTest
 		PlayerLoop.MoveMouse(10, 10, null);
 	}
 
-	static void Click(GameObject g, float x = 10, float y = 10)
+	static void Click(GameObject g)
 	{
-		PlayerLoop.MoveMouse(x, y, g);
+		PlayerLoop.MoveMouse(10, 10, g);
 		PlayerLoop.PressMouse();
 		PlayerLoop.Run(1);
 		PlayerLoop.ReleaseMouse();
@@ -214,14 +214,8 @@ public class BeachTests : SceneTest
 				PlayerLoop.Reset();
 				Build();
 			}
-			GUITexture t = GameObject.Find(button).GetComponent<GUITexture>();
 			PlayerLoop.RunSeconds(2);
-			Click(null, t.pixelInset.x + 1, 710);
-			PlayerLoop.RunSeconds(1.4f);
-			Assert.Equal("", Application.loadedLevelName);
-			PlayerLoop.RunSeconds(0.2f);
-			Assert.Equal(level, Application.loadedLevelName);
-			Assert.Equal(stored, Storage.Singleton.retrieveInt("int"));
+			ClickLoads(GameObject.Find(button).GetComponent<GUITexture>(), level, stored);
 		}
 	}
 }

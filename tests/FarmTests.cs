@@ -179,19 +179,11 @@ public class FarmTests : SceneTest
 	[Fact]
 	public void FadeSitio_ILAndMN_LoadTheirLevels()
 	{
-		foreach (var c in new[] { new { x = 32f, level = "IlhaMontada", stored = 3 }, new { x = 990f, level = "Menu", stored = 2 } }) {
+		foreach (var c in new[] { new { button = "IL", level = "IlhaMontada", stored = 3 }, new { button = "MN", level = "Menu", stored = 2 } }) {
 			PlayerLoop.Reset();
 			Farm();
 			PlayerLoop.RunSeconds(3);
-			PlayerLoop.MoveMouse(c.x, 32, null);
-			PlayerLoop.PressMouse();
-			PlayerLoop.Run(1);
-			PlayerLoop.ReleaseMouse();
-			PlayerLoop.RunSeconds(1.4f);
-			Assert.Equal("", Application.loadedLevelName);
-			PlayerLoop.RunSeconds(0.2f);
-			Assert.Equal(c.level, Application.loadedLevelName);
-			Assert.Equal(c.stored, Storage.Singleton.retrieveInt("int"));
+			ClickLoads(c.button == "IL" ? loop.IL : loop.MN, c.level, c.stored);
 		}
 	}
 }

@@ -22,6 +22,24 @@ public abstract class SceneTest
 		return g;
 	}
 
+	/// <summary>
+	/// Clicks an island or menu button: the fade-out loads the level about 1.5 s later, with the value
+	/// that level expects stored under "int".
+	/// </summary>
+	protected static void ClickLoads(GUITexture button, string level, int stored)
+	{
+		PlayerLoop.MoveMouse(button.pixelInset.x + 1, button.pixelInset.y + 1, null);
+		PlayerLoop.PressMouse();
+		PlayerLoop.Run(1);
+		PlayerLoop.ReleaseMouse();
+		PlayerLoop.Run(1);
+		PlayerLoop.RunSeconds(1.4f);
+		Assert.Equal("", Application.loadedLevelName);
+		PlayerLoop.RunSeconds(0.2f);
+		Assert.Equal(level, Application.loadedLevelName);
+		Assert.Equal(stored, Storage.Singleton.retrieveInt("int"));
+	}
+
 	protected static AudioClip Clip(string name, float seconds = 1)
 	{
 		return new AudioClip(name, seconds);
