@@ -66,12 +66,15 @@ public class AnimalScript : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Near its place the piece snaps there; anywhere else it goes back and counts as a mistake.
+	/// Shown near its place the piece snaps there; anywhere else it goes back and counts as a mistake.
 	/// </summary>
 	void OnMouseUp() {
 		if(state == animalStates.ChosenMessy && mouseDown) {
 			mouseDown = false;
-			if((transform.position - rightPosition).magnitude < distancia) {
+			// The drop is judged where the child sees it: the piece as shown, at the depth of its place.
+			var shown = Camera.main.WorldToScreenPoint(transform.position);
+			shown.z = Camera.main.WorldToScreenPoint(rightPosition).z;
+			if((Camera.main.ScreenToWorldPoint(shown) - rightPosition).magnitude < distancia) {
 				transform.position = rightPosition;
 				state = animalStates.Organized;
 			} else {

@@ -14,7 +14,7 @@ public class FarmTests : SceneTest
 		Messy = (int)AnimalScript.animalStates.Messy, ChosenMessy = (int)AnimalScript.animalStates.ChosenMessy,
 		Organized = (int)AnimalScript.animalStates.Organized;
 
-	/// <summary>The farm scene: pieces on a row in front of the camera, Tia Ina below it.</summary>
+	/// <summary>The farm scene: pieces on a row in front of the camera, Tia Ina below it; the storm throws them nearer or farther.</summary>
 	void Farm()
 	{
 		GameObject cam = Make("Camera", typeof(Camera));
@@ -32,7 +32,7 @@ public class FarmTests : SceneTest
 			GameObject p = Make(names[i], typeof(AnimalScript));
 			places[i] = p.transform.position = new Vector3(i - 2.5f, 5, 10);
 			pieces[i] = p.GetComponent<AnimalScript>();
-			pieces[i].messyPosition = new Vector3(2.5f - i, 3.5f, 10);
+			pieces[i].messyPosition = new Vector3(2.5f - i, 3.5f, 9 + i * 0.4f);
 		}
 
 		GameObject main = Make("SitioMainLoop", typeof(AudioSource), typeof(AudioSource), typeof(AudioSource), typeof(AudioSource));
