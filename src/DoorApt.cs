@@ -10,9 +10,9 @@ public class DoorApt : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		timeDoorOpen += 1.0f*Time.deltaTime;
-		// Turns 3 degrees per frame for 1.4 seconds, so the total angle depends on frame rate.
+		// Turns 150 degrees per second for 1.4 seconds, 210 degrees at any frame rate.
 		if(timeDoorOpen < 1.4f) {
-			transform.Rotate(new Vector3(0,0,1),-3f);
+			transform.Rotate(new Vector3(0,0,1),-150f*Time.deltaTime);
 		};
 	}
 }

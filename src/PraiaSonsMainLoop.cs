@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Drives the beach scene as a state machine stepped in FixedUpdate. Each narration state acts only
+/// Drives the beach scene as a state machine stepped in Update. Each narration state acts only
 /// while the speech source is idle, so a clip always finishes before the next step.
 /// </summary>
 public class PraiaSonsMainLoop : MonoBehaviour {
@@ -91,7 +91,7 @@ public class PraiaSonsMainLoop : MonoBehaviour {
 
 
 
-	void FixedUpdate () {
+	void Update () {
 		// fade going false starts the narration; resetting it makes this fire once per signal.
 		if(!fade){
 			sceneState = speakStates.clickAtencao;
@@ -365,7 +365,7 @@ public class PraiaSonsMainLoop : MonoBehaviour {
 				if (lastPlaySound >= speakPauses [(int)speakStates.parabens]) {
 					foreach (AnimPerso perso in AnimEnd) {
 						perso.enabled = true;
-						perso.transform.rotation = new Quaternion(0f,1f, 0f,170f);
+						perso.transform.rotation = Quaternion.AngleAxis(170f, new Vector3(0f,1f,0f));
 					}
 
 					// The camera moves toward pointWave until within 0.1 above it. At a 0.02 s

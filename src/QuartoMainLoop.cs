@@ -104,7 +104,7 @@ public class QuartoMainLoop : MonoBehaviour {
 		}
 	}
 	
-	void FixedUpdate () {
+	void Update () {
 		if(fadeQT==false) {
 			sceneState = speakStates.ajuda;
 			fadeQT = true;

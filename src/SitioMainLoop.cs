@@ -133,10 +133,10 @@ public class SitioMainLoop : MonoBehaviour
 
 	
 	/// <summary>
-	/// Inside FixedUpdate, Time.deltaTime is the fixed timestep, so every timer here advances per
-	/// physics step. At 0.02 s a step, a 2 s pause takes 100 calls.
+	/// Runs each frame, so no click is missed; every timer here advances by Time.deltaTime, so a 2 s
+	/// pause takes 2 s at any frame rate.
 	/// </summary>
-	void FixedUpdate ()
+	void Update ()
 	{
 		// Runs once per clear of fade, starting the calm narration from its first step.
 		if(fade==false)
@@ -254,6 +254,7 @@ public class SitioMainLoop : MonoBehaviour
 							speakAudioSource.loop = false;
 							speakAudioSource.clip = speakCalmAudioClip [(int)speakCalmStates.passePato];
 							speakAudioSource.Play ();
+							lastPlaySound=0;
 							// Example: the first duck request plays 1 s after entering this step;
 							// while the duck stays Chosen it repeats after every 5 s of silence.
 							speakCalmPauses[(int)speakCalmStates.passePato]=5;
@@ -290,6 +291,7 @@ public class SitioMainLoop : MonoBehaviour
 							speakAudioSource.loop = false;
 							speakAudioSource.clip = speakCalmAudioClip [(int)speakCalmStates.passeVaca];
 							speakAudioSource.Play ();
+							lastPlaySound=0;
 							speakCalmPauses[(int)speakCalmStates.passeVaca]=5;
 						}
 					}
@@ -323,6 +325,7 @@ public class SitioMainLoop : MonoBehaviour
 							speakAudioSource.loop = false;
 							speakAudioSource.clip = speakCalmAudioClip [(int)speakCalmStates.passeGalinha];
 							speakAudioSource.Play ();
+							lastPlaySound=0;
 							speakCalmPauses[(int)speakCalmStates.passeGalinha]=5;
 						}
 					}
@@ -352,6 +355,7 @@ public class SitioMainLoop : MonoBehaviour
 							speakAudioSource.loop = false;
 							speakAudioSource.clip = speakCalmAudioClip [(int)speakCalmStates.passeOvelha];
 							speakAudioSource.Play ();
+							lastPlaySound=0;
 							speakCalmPauses[(int)speakCalmStates.passeOvelha]=5;
 						}
 					}
@@ -381,9 +385,11 @@ public class SitioMainLoop : MonoBehaviour
 					{
 						lastPlaySound=0;
 						movecam=true;
-						musicAudioSource.loop = true;
-						musicAudioSource.clip = ambientAudioClip[1];
-						musicAudioSource.Play();
+						if (musicAudioSource.clip != ambientAudioClip[1]) {
+							musicAudioSource.loop = true;
+							musicAudioSource.clip = ambientAudioClip[1];
+							musicAudioSource.Play();
+						}
 						if (camera.transform.position.y <= posInitCam.y-0.1f)
 						{
 							camera.transform.position = Vector3.Lerp(new Vector3(camera.transform.position.x,camera.transform.position.y, camera.transform.position.z), new Vector3(posInitCam.x,posInitCam.y, posInitCam.z), 1.50f * Time.deltaTime);

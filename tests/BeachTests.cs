@@ -140,6 +140,9 @@ public class BeachTests : SceneTest
 		Assert.Equal(3, Storage.Singleton.retrieveInt("int"));
 		Assert.Equal(new[] { "Comemora" }, perso.playing);
 		Assert.Equal(WrapMode.Loop, perso.wrapMode);
+		Quaternion turn = perso.transform.rotation;
+		Assert.Equal(System.Math.Sin(85 * System.Math.PI / 180), turn.y, 3);
+		Assert.Equal(System.Math.Cos(85 * System.Math.PI / 180), turn.w, 3);
 		Assert.True(cam.transform.position.y <= pointWave.transform.position.y + 0.1f);
 		Assert.Same(speak[4], fontes[0].clip);
 		Assert.Same(loop.ambientAudioClip[1], fontes[1].clip);

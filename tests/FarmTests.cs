@@ -151,6 +151,23 @@ public class FarmTests : SceneTest
 			Assert.Equal(Messy, a.getState());
 			Assert.Equal(a.messyPosition, a.transform.position);
 		}
+		AudioSource music = (AudioSource)loop.GetComponents(typeof(AudioSource))[0];
+		Assert.Same(loop.ambientAudioClip[1], music.clip);
+		Assert.True(music.time > 2);
+	}
+
+	[Fact]
+	public void AnAnimalLeftChosen_IsAskedForAgainAfterEach5SecondsOfSilence()
+	{
+		Farm();
+		AudioClip request = loop.speakCalmAudioClip[3];
+		Until(() => pieces[0].getState() == Chosen);
+		for (int i = 0; i < 2; i++) {
+			PlayerLoop.RunSeconds(4.9f);
+			Assert.False(Speech.isPlaying);
+			Until(() => Speech.isPlaying && Speech.clip == request, 0.2f);
+			Until(() => !Speech.isPlaying, 1.1f);
+		}
 	}
 
 	[Fact]
@@ -163,10 +180,9 @@ public class FarmTests : SceneTest
 		Until(() => pato.getState() == ChosenMessy);
 		Until(() => Speech.isPlaying && Speech.clip == prompt);
 
+		// The loop takes the mistake in the frame of the drop: the prompt is cut off and erro cleared.
 		Drag(pato, places[3]);
-		Assert.True(pato.erro);
 		Assert.Equal(pato.messyPosition, pato.transform.position);
-		PlayerLoop.Run(1);
 		Assert.False(pato.erro);
 		Assert.False(Speech.isPlaying);
 		Assert.Equal(ChosenMessy, pato.getState());

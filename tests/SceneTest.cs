@@ -23,14 +23,16 @@ public abstract class SceneTest
 	}
 
 	/// <summary>
-	/// Clicks an island or menu button: the fade-out loads the level about 1.5 s later, with the value
-	/// that level expects stored under "int".
+	/// Clicks an island or menu button on a frame with no physics step: the fade-out loads the level
+	/// about 1.5 s later, with the value that level expects stored under "int".
 	/// </summary>
 	protected static void ClickLoads(GUITexture button, string level, int stored)
 	{
 		PlayerLoop.MoveMouse(button.pixelInset.x + 1, button.pixelInset.y + 1, null);
 		PlayerLoop.PressMouse();
+		PlayerLoop.fixedSteps = 0;
 		PlayerLoop.Run(1);
+		PlayerLoop.fixedSteps = 1;
 		PlayerLoop.ReleaseMouse();
 		PlayerLoop.Run(1);
 		PlayerLoop.RunSeconds(1.4f);

@@ -70,6 +70,7 @@ public class SmallJobsTests : SceneTest
 		Assert.Equal(new[] { "manu_acenando", "betinho_sorrir" }, betinho.animation.playing);
 		Assert.Equal(WrapMode.Loop, betinho.animation.wrapMode);
 		Assert.Equal(new[] { face.transform }, betinho.animation["betinho_sorrir"].mixingTransforms);
+		Assert.True(betinho.animation["betinho_sorrir"].layer > betinho.animation["manu_acenando"].layer);
 	}
 
 	[Fact]
@@ -107,13 +108,18 @@ public class SmallJobsTests : SceneTest
 	}
 
 	[Fact]
-	public void DoorTurnsThreeDegreesAFrameForOnePointFourSeconds()
+	public void DoorTurns210DegreesInOnePointFourSecondsAtAnyFrameRate()
 	{
 		Transform door = Make("Door", typeof(DoorApt)).transform;
 		PlayerLoop.Run(10);
 		Assert.Equal(-30f, door.eulerAngles.z, 3);
 		PlayerLoop.RunSeconds(3);
-		Assert.Equal(-3f * 70, door.eulerAngles.z, 3);
+		Assert.Equal(-210f, door.eulerAngles.z, 3);
+
+		door = Make("Door60", typeof(DoorApt)).transform;
+		Time.deltaTime = 1 / 60f;
+		PlayerLoop.Run(200);
+		Assert.InRange(door.eulerAngles.z, -210.01f, -207.49f);
 	}
 
 	[Fact]

@@ -53,7 +53,7 @@ namespace UnityEngine
 		public AudioClip clip;
 		public bool loop;
 		public bool isPlaying { get; private set; }
-		float time;
+		public float time;
 
 		public void Play()
 		{

@@ -49,6 +49,13 @@ namespace UnityEngine
 		public float x, y, z, w;
 		public Quaternion(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
 		public static Quaternion identity { get { return new Quaternion(0, 0, 0, 1); } }
+
+		public static Quaternion AngleAxis(float angle, Vector3 axis)
+		{
+			double half = angle * Math.PI / 360;
+			Vector3 v = axis.normalized * (float)Math.Sin(half);
+			return new Quaternion(v.x, v.y, v.z, (float)Math.Cos(half));
+		}
 	}
 
 	public struct Color

@@ -7,8 +7,8 @@ using System.Runtime.ExceptionServices;
 namespace UnityEngine
 {
 	/// <summary>
-	/// Runs frames over the objects of the scene. Each frame: the due Starts, FixedUpdate, contacts,
-	/// mouse messages, Update, LateUpdate, OnGUI, then the playing sounds advance.
+	/// Runs frames over the objects of the scene. Each frame: the due Starts, FixedUpdate for each
+	/// physics step, contacts, mouse messages, Update, LateUpdate, OnGUI, then the playing sounds advance.
 	/// </summary>
 	public static class PlayerLoop
 	{
@@ -22,6 +22,8 @@ namespace UnityEngine
 		/// <summary>What the last OnGUI pass drew.</summary>
 		public static List<GUI.Drawn> drawn = new List<GUI.Drawn>();
 		public static bool quitAsked;
+		/// <summary>Physics steps in each frame: the engine runs none in a short frame and several in a long one.</summary>
+		public static int fixedSteps = 1;
 
 		/// <summary>Empties the scene and sets time, input and screen back to their start.</summary>
 		public static void Reset()
@@ -31,6 +33,8 @@ namespace UnityEngine
 			hovered = pressed = pointerOver = null;
 			drawn.Clear();
 			quitAsked = false;
+			fixedSteps = 1;
+			Time.deltaTime = step;
 			Time.time = Time.realtimeSinceStartup = 0;
 			Input.Reset();
 			Application.loadedLevelName = "";
@@ -66,7 +70,7 @@ namespace UnityEngine
 				b.started = true;
 				Messages.Call(b, "Start");
 			}
-			Send("FixedUpdate");
+			for (int s = 0; s < fixedSteps; s++) Send("FixedUpdate");
 			Contacts();
 			MouseMessages();
 			Send("Update");
